@@ -444,6 +444,7 @@ namespace EvvoRo
             cmd.CommandText = "SELECT * FROM tarature";
             adapter.InsertCommand = cmd;
             adapter.Fill(tarature);
+            connect.Close();
 
             DataTable[] tables = new DataTable[4];
             tables[0] = backup;

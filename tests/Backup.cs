@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using Xunit;
 
 namespace EvvoRo.Tests
@@ -49,6 +50,10 @@ namespace EvvoRo.Tests
             Assert.Equal(new[] { 1, 2, 1, 1 }, Array.ConvertAll(tabelle, t => t.Rows.Count));
             Assert.Equal("a.mdb", tabelle[0].Rows[0]["nome"]);
             Assert.Equal(11.0, tabelle[3].Rows[0]["elevazione_bersaglio"]);
+
+            // e non lascia il file del database aperto
+            ProcessStartInfo aperti = new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { RedirectStandardOutput = true, UseShellExecute = false };
+            Assert.DoesNotContain(DatabaseManager.leggi_path_DB().Replace('\\', '/'), Process.Start(aperti).StandardOutput.ReadToEnd());
         }
     }
 }
