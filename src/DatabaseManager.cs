@@ -226,11 +226,11 @@ namespace EvvoRo
         /// <summary>
         /// Ritorna un datatable contenenete tutti i dati della tabella cartucce filtrati dall'id
         /// </summary>
-        /// <param name="p">ID</param>
-        internal static DataTable seleziona_cartuccia(int p)
+        /// <param name="id">ID</param>
+        internal static DataTable seleziona_cartuccia(int id)
         {
             // Returns an empty table, not an error, when the ID does not exist.
-            string query = "SELECT * FROM cartucce WHERE ID=" + p.ToString();
+            string query = "SELECT * FROM cartucce WHERE ID=" + id.ToString();
             OleDbConnection connect = new OleDbConnection(connectionstring);
             connect.Open();
             DataTable data = new DataTable();
@@ -274,10 +274,10 @@ namespace EvvoRo
         /// <summary>
         /// Cancella una cartuccia dal database
         /// </summary>
-        /// <param name="p">id da cancellare</param>
-        internal static void cancella_cartuccia(int p)
+        /// <param name="id">id da cancellare</param>
+        internal static void cancella_cartuccia(int id)
         {
-            String query = "DELETE FROM cartucce WHERE ID=" + p;
+            String query = "DELETE FROM cartucce WHERE ID=" + id;
             OleDbConnection connect = new OleDbConnection(connectionstring);
             connect.Open();
             OleDbCommand cmd = new OleDbCommand(query, connect);
@@ -290,9 +290,9 @@ namespace EvvoRo
         /// <summary>
         /// Stores an ID shared across the application, read back with leggi_dato.
         /// </summary>
-        internal static void imposta_dato(int p)
+        internal static void imposta_dato(int id)
         {
-            id = p;
+            DatabaseManager.id = id;
         }
 
         internal static int leggi_dato()
@@ -376,9 +376,9 @@ namespace EvvoRo
         /// <summary>
         /// cancella un backup
         /// </summary>
-        internal static void cancella_backup(int p)
+        internal static void cancella_backup(int id)
         {
-            string query = "DELETE FROM backup WHERE ID=" + p;
+            string query = "DELETE FROM backup WHERE ID=" + id;
             OleDbConnection connect = new OleDbConnection(connectionstring);
             connect.Open();
             OleDbCommand cmd = new OleDbCommand(query, connect);
@@ -525,13 +525,13 @@ namespace EvvoRo
         /// <summary>
         /// imposta o un nuova taratura o una precedente
         /// </summary>
-        /// <param name="p"></param>
-        internal static void imposta_taratura(int p)
+        /// <param name="id"></param>
+        internal static void imposta_taratura(int id)
         {
             // Copies the calibration row into dati column by column; throws if the ID does not
             // exist, because Rows[0] is missing.
             int i = 0;
-            DataTable dt=leggi_dato_generico(p, "tarature");
+            DataTable dt=leggi_dato_generico(id, "tarature");
             foreach(DataColumn col in dt.Columns)
             {
                 dati[i] = dt.Rows[0][col];
